@@ -19,7 +19,7 @@ namespace Sage.ApplicationServices.UI
         /// </summary>
         DialogResult Result
         {
-            // Callers must not treat the default value as a real answer. The existing summary asks
+            // Callers must not treat the default value as a real answer. The summary above asks
             // for -1, which lies outside the DialogResult members, as the "not yet set" marker.
             get;
         }
